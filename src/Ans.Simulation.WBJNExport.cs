@@ -23,11 +23,11 @@ namespace Ans.Simulation.WBJNExport
                 tw.WriteLine("SetScriptVersion(Version='{0}')", ver);
                 tw.WriteLine("Reset()");
 
-                var dir = new DirectoryInfo(ExportPath).Parent.FullName;
-                // r'' keeps backslashes in the Windows folder path literal inside the generated
+                var dir = new DirectoryInfo(ExportPath).Parent.FullName.Replace("\\", "\\\\").Replace("'", "\\'");
+                // Backslashes and apostrophes are escaped to keep the folder path one literal in the generated
                 // script.
                 tw.WriteLine(
-"MAPDL.ImportLegacyMechanical(\r\n    ObjectReference=GetSystem(Name='Study').GetContainer(ComponentName='Study').GetSimulation(Name='Simulation'), \r\n    DirectoryPath=r'{0}' )",
+"MAPDL.ImportLegacyMechanical(\r\n    ObjectReference=GetSystem(Name='Study').GetContainer(ComponentName='Study').GetSimulation(Name='Simulation'), \r\n    DirectoryPath='{0}' )",
 dir);
             }
         }

@@ -13,6 +13,6 @@ public class ExportControllerTests
         var text = File.ReadAllText(path);
         Assert.StartsWith("# encoding: utf-8", text);
         Assert.Contains("SetScriptVersion(Version='15.0')", text);
-        Assert.Contains($"DirectoryPath=r'{dir}' )", text);
+        Assert.Contains($"DirectoryPath='{dir}' )", text);
     }
 }
